@@ -36,9 +36,9 @@ namespace WPFStepChart
 
             // X starts at 1 to line up with the x values MakeStepChart uses.
             int i = 1;
-            foreach (double x in chartNums)
+            foreach (double num in chartNums)
             {
-                lineSeries.Add(new DataPoint(i, x));
+                lineSeries.Add(new DataPoint(i, num));
                 i++;
             }
 
