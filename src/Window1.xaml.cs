@@ -59,10 +59,7 @@ namespace WPFStepChart
             int i = 1;
             foreach (var num in chartNums)
             {
-                var x = new DataPoint();
-                x.XValue = i;
-                x.YValue = num;
-                stepList.Add(x);
+                stepList.Add(new DataPoint(i, num));
                 if (i < chartNums.Count)
                 {
                 // chartNums[i - 1] is the current value, since i counts from 1. Repeating it at
