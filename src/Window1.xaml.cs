@@ -62,10 +62,9 @@ namespace WPFStepChart
                 stepList.Add(new DataPoint(i, num));
                 if (i < chartNums.Count)
                 {
-                // chartNums[i - 1] is the current value, since i counts from 1. Repeating it at
-                // the next x draws the flat segment before the jump. For { 4, 9 } the result is
-                // (1,4), (2,4), (2,9), (3,9).
-                stepList.Add(new DataPoint(i + 1, chartNums[i - 1]));
+                    // Repeating the current value at the next x draws the flat segment before the
+                    // jump. For { 4, 9 } the result is (1,4), (2,4), (2,9), (3,9).
+                    stepList.Add(new DataPoint(i + 1, num));
                 }
                 i++;
             }
