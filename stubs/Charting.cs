@@ -55,10 +55,6 @@ namespace Telerik.Windows.Controls.Charting
 
     public class DataPoint
     {
-        public DataPoint()
-        {
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
