@@ -61,7 +61,7 @@ namespace Telerik.Windows.Controls.Charting
             YValue = yValue;
         }
 
-        public double XValue { get; set; }
-        public double YValue { get; set; }
+        public double XValue { get; }
+        public double YValue { get; }
     }
 }
